@@ -44,10 +44,9 @@ public class Form1Tests {
         return Path.Combine(Directory.GetDirectories(objects)[0], address + "/haxball.swf/UserOptions.sol");
     }
 
-    private Form1 Start() {
+    private void Start() {
         form = new Form1();
         form.Show();
-        return form;
     }
 
     private T Get<T>(string name) {
