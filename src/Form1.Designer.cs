@@ -31,10 +31,8 @@ public class Form1 : System.Windows.Forms.Form {
     void Form1_Load(object sender, EventArgs e) {
         // Lista drzava
         var lista = Resource1.list.Replace("\n","");
-        var kek = lista;
-        string[] split = kek.Split('\r');
-        foreach(string list in split) {
-            string country = list;
+        string[] split = lista.Split('\r');
+        foreach(string country in split) {
             countries.Add(country.Substring(0,country.IndexOf("|")));
             codes.Add(country.Substring(country.IndexOf("|")+1).ToLower());
         }
