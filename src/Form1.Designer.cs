@@ -91,7 +91,7 @@ public class Form1 : System.Windows.Forms.Form {
             }
             int pocetak = ascii.IndexOf("countryCode");
             if(pocetak == -1) {
-                label2.Text = Jezici.ResourceManager.GetString("nijepronadjena_"+jezik);;
+                label2.Text = Jezici.ResourceManager.GetString("nijepronadjena_"+jezik);
                 pictureBox1.Image = null;
                 pictureBox2.Image = null;
                 comboBox2.SelectedIndex = -1;
